@@ -7,11 +7,11 @@ namespace PGAlertsWindow
 
         public static long Timestamp
         {
-            get { 
+            get
+            {
                 // Uses local time, not UTC. Fractional seconds are truncated.
                 TimeSpan delta = DateTime.Now - new DateTime(1970, 1, 1);
-                long timestamp = (long)delta.TotalSeconds;
-                return timestamp;
+                return (long)delta.TotalSeconds;
             }
         }
     }
